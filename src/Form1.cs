@@ -136,10 +136,11 @@ namespace BribeRex {
 
             if (autoSave == true) {
                 // DateTime.ToString() depends on the culture. The slashes, spaces and colons it
-                // can contain are replaced so the text is usable in a file name.
+                // can contain are replaced so the text is usable in a file name, and so are the
+                // slashes of a port name that is a device path (/dev/ttyUSB0).
                 string time = DateTime.Now.ToString().Replace("/", "_").Replace(" ", "_").Replace(":", "_");
                 // The relative log folder must already exist, or StreamWriter throws.
-                StreamWriter sw = new StreamWriter("log\\downlink_log" + time + "_" + mySerialPort.PortName + ".txt", false);
+                StreamWriter sw = new StreamWriter("log\\downlink_log" + time + "_" + mySerialPort.PortName.Replace("/", "_") + ".txt", false);
                 sw.Write(azukiDownlink.Text);
                 sw.Close();
             }
@@ -230,9 +231,9 @@ namespace BribeRex {
 
         private void dataValidatorToolStripMenuItem_Click(object sender, EventArgs e) {
             if (dataValidatorToolStripMenuItem.Checked == false) {
-                dataValidatorToolStripMenuItem.Checked = true;
+                dataValidatorToolStripMenuItem.Checked = dataValidatorEnable = true;
             } else {
-                dataValidatorToolStripMenuItem.Checked = false;
+                dataValidatorToolStripMenuItem.Checked = dataValidatorEnable = false;
             }
         }
 

@@ -1,0 +1,4 @@
+namespace BribeRex {
+    public class ConnectedSerialPorts {
+    }
+}
