@@ -28,7 +28,9 @@ namespace BribeRex {
 
         private bool autoSave = false;
         private string serialSettingFile = "settings\\SerialConfig.json";
-        private string outboundSettingFile = "settings\\OutboundConfig.json";
+        // File.Exists in loadOutboundJSON does not map "\\" under Mono, so this path is built
+        // with the platform's separator.
+        private string outboundSettingFile = Path.Combine("settings", "OutboundConfig.json");
         private List<OutboundSettings> jsonOutboundSettings;
 
         private bool addCRLF = false;
@@ -443,12 +445,6 @@ namespace BribeRex {
 
         private void serialConnect() {
 
-            mySerialPort.PortName = portComboBox.Text;
-            mySerialPort.BaudRate = int.Parse(baudrateComboBox.Text);
-            mySerialPort.Parity = Parity.None;
-            mySerialPort.DataBits = 8;
-            mySerialPort.StopBits = StopBits.One;
-
             WriteSystemLog("Serial Connection Process Start");
             try {
                 // portComboBox is a DropDownList, so its Text is empty only when no port is
@@ -460,6 +456,14 @@ namespace BribeRex {
                     MessageBox.Show("Designated port is already open.", appName);
                     WriteSystemLog("<ERROR> Serial Port is already open");
                 } else {
+                    // PortName throws on an empty name and on an open port, so it is set only
+                    // once both checks above have passed.
+                    mySerialPort.PortName = portComboBox.Text;
+                    mySerialPort.BaudRate = int.Parse(baudrateComboBox.Text);
+                    mySerialPort.Parity = Parity.None;
+                    mySerialPort.DataBits = 8;
+                    mySerialPort.StopBits = StopBits.One;
+
                     mySerialPort.Open();
 
                     WriteSystemLog("open: " + mySerialPort.PortName);

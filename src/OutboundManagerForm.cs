@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 namespace BribeRex {
     public partial class OutboundManagerForm : Form {
 
-        private string outboundSettingFile = "settings\\OutboundConfig.json";
+        private string outboundSettingFile = Path.Combine("settings", "OutboundConfig.json");
 
         public OutboundManagerForm() {
             InitializeComponent();
