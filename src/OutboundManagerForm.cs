@@ -15,6 +15,8 @@ namespace BribeRex {
         }
 
         private void OutboundManagerForm_Load(object sender, EventArgs e) {
+            connectionTypeComboBox.SelectedIndex = invokeTimingComboBox.SelectedIndex = 0;
+
             // ファイルが無ければ空の一覧から始める
             if (File.Exists(outboundSettingFile)) {
                 List<OutboundSettings> jsonOutboundSettings = JsonConvert.DeserializeObject<List<OutboundSettings>>(File.ReadAllText(outboundSettingFile));
@@ -24,11 +26,14 @@ namespace BribeRex {
             }
         }
 
+        private void addButton_Click(object sender, EventArgs e) {
+            outboundDataGridView.Rows.Add(processNameTextBox.Text, connectionTypeComboBox.Text, invokeTimingComboBox.Text);
+            processNameTextBox.Clear();
+        }
+
         private void removeButton_Click(object sender, EventArgs e) {
             foreach (DataGridViewRow row in outboundDataGridView.SelectedRows) {
-                if (!row.IsNewRow) {
-                    outboundDataGridView.Rows.Remove(row);
-                }
+                outboundDataGridView.Rows.Remove(row);
             }
         }
 
@@ -36,9 +41,6 @@ namespace BribeRex {
             outboundDataGridView.EndEdit();
             List<OutboundSettings> jsonOutboundSettings = new List<OutboundSettings>();
             foreach (DataGridViewRow row in outboundDataGridView.Rows) {
-                if (row.IsNewRow) {
-                    continue;
-                }
                 OutboundSettings jsonOBS = new OutboundSettings();
                 jsonOBS.processName = (string)row.Cells[processNameColumn.Index].Value;
                 jsonOBS.connectionType = (string)row.Cells[connectionTypeColumn.Index].Value;

@@ -53,7 +53,9 @@ namespace Lepus.Tests {
             Form1 form = Ui.Start();
             try {
                 Ui.Answering(dialog => {
-                    Ui.Field<DataGridView>(dialog, "outboundDataGridView").Rows.Add("/bin/true", "Argument", "Disconnect");
+                    Ui.Field<TextBox>(dialog, "processNameTextBox").Text = "/bin/true";
+                    Ui.Field<ComboBox>(dialog, "invokeTimingComboBox").SelectedItem = "Disconnect";
+                    Ui.Field<Button>(dialog, "addButton").PerformClick();
                     Ui.Field<Button>(dialog, "okButton").PerformClick();
                 }, () => Ui.Click(form, "outboundManagerToolStripMenuItem"));
 
@@ -65,7 +67,7 @@ namespace Lepus.Tests {
 
                 int rowsShown = -1;
                 Ui.Answering(dialog => {
-                    rowsShown = Ui.Field<DataGridView>(dialog, "outboundDataGridView").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                    rowsShown = Ui.Field<DataGridView>(dialog, "outboundDataGridView").Rows.Count;
                     Ui.Field<Button>(dialog, "cancelButton").PerformClick();
                 }, () => Ui.Click(form, "outboundManagerToolStripMenuItem"));
                 Assert.Equal(1, rowsShown);

@@ -121,6 +121,12 @@ namespace Lepus.Tests {
             Assert.Equal("GET POS", history.Items[0]);
             Assert.Equal("", sendText.Text);
 
+            history.SelectedIndex = 0;
+            Raise(history, "OnClick", EventArgs.Empty);
+            Assert.Equal("GET POS", sendText.Text);
+            Raise(history, "OnDoubleClick", EventArgs.Empty);
+            Assert.Equal(2, history.Items.Count);
+
             sendText.Text = "typo";
             PressKey(sendText, (char)27);
             Assert.Equal("", sendText.Text);
@@ -128,8 +134,13 @@ namespace Lepus.Tests {
         }
 
         static void PressKey(TextBox box, char key) {
-            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(box, new object[] { new KeyPressEventArgs(key) });
+            Raise(box, "OnKeyPress", new KeyPressEventArgs(key));
+        }
+
+        /// <summary>Raises a control's event as a user's click or key does.</summary>
+        static void Raise(Control control, string onEvent, EventArgs e) {
+            typeof(Control).GetMethod(onEvent, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { e });
             Application.DoEvents();
         }
 
