@@ -34,7 +34,7 @@ namespace Lepus.Tests {
             Assert.Equal(new[] { "Are you sure to clear downlink log?" }, shown);
             Assert.Equal("", downlink.Text);
 
-            string saved = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tmp", "saved-log.txt");
+            string saved = Path.Combine(Ui.Folder, "tmp", "saved-log.txt");
             File.Delete(saved);
             downlink.Text = "[3|4]";
             Ui.Answering(dialog => ChooseFile(form, "mySaveFileDialog", saved), () => Ui.Click(form, "saveToolStripMenuItem"));

@@ -31,7 +31,7 @@ namespace Lepus.Tests {
 
         /// <summary>A program that writes how many arguments it got and the first one.</summary>
         static string Script(string name) {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tmp", name);
+            string path = Path.Combine(Ui.Folder, "tmp", name);
             File.Delete(path + ".out");
             File.WriteAllText(path, "#!/bin/sh\nprintf '%s %s\\n' \"$#\" \"$1\" >> \"$0.out\"\n");
             Process.Start("chmod", "+x " + path).WaitForExit();

@@ -21,10 +21,11 @@ namespace Lepus.Tests {
     static class Ui {
         public const string Port = "/dev/ttyUSB90";
         public const string Device = "/tmp/lepus-device";
+        public static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
 
         static Ui() {
             // The program reads and writes settings\, log\ and tmp\ in its working folder.
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            Directory.SetCurrentDirectory(Folder);
             Directory.CreateDirectory("log");
             Directory.CreateDirectory("tmp");
         }
