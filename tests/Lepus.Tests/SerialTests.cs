@@ -106,26 +106,33 @@ namespace Lepus.Tests {
             ListBox history = Ui.Field<ListBox>(form, "commandHistoryListBox");
 
             using (FileStream device = new FileStream(Ui.Device, FileMode.Open, FileAccess.Read)) {
-                byte[] buffer = new byte[64];
-                Task<int> read = Task.Run(() => device.Read(buffer, 0, buffer.Length));
+                string received = "";
+                Task reader = Task.Run(() => {
+                    byte[] buffer = new byte[64];
+                    while (received.Length < "GET POSGET POS".Length) {
+                        int count = device.Read(buffer, 0, buffer.Length);
+                        received += System.Text.Encoding.ASCII.GetString(buffer, 0, count);
+                    }
+                });
                 sendText.Text = "";
                 PressKey(sendText, '\r');
                 Assert.Empty(history.Items);
 
                 sendText.Text = "GET POS";
                 PressKey(sendText, '\r');
-                Ui.Pump(() => read.IsCompleted);
-                Assert.Equal("GET POS", System.Text.Encoding.ASCII.GetString(buffer, 0, read.Result));
-            }
-            Assert.Contains("{UPLINK: GET POS}", Ui.Field<AzukiControl>(form, "azukiDownlink").Text);
-            Assert.Equal("GET POS", history.Items[0]);
-            Assert.Equal("", sendText.Text);
+                Ui.Pump(() => received.Length > 0);
+                Assert.Equal("GET POS", received);
+                Assert.Contains("{UPLINK: GET POS}", Ui.Field<AzukiControl>(form, "azukiDownlink").Text);
+                Assert.Equal("GET POS", history.Items[0]);
+                Assert.Equal("", sendText.Text);
 
-            history.SelectedIndex = 0;
-            Raise(history, "OnClick", EventArgs.Empty);
-            Assert.Equal("GET POS", sendText.Text);
-            Raise(history, "OnDoubleClick", EventArgs.Empty);
-            Assert.Equal(2, history.Items.Count);
+                history.SelectedIndex = 0;
+                Raise(history, "OnClick", EventArgs.Empty);
+                Assert.Equal("GET POS", sendText.Text);
+                Raise(history, "OnDoubleClick", EventArgs.Empty);
+                Ui.Pump(() => reader.IsCompleted);
+                Assert.Equal("GET POSGET POS", received);
+            }
 
             sendText.Text = "typo";
             PressKey(sendText, (char)27);
