@@ -478,7 +478,7 @@ namespace BribeRex {
             this.baudrateComboBox.FormattingEnabled = true;
             this.baudrateComboBox.Items.AddRange(new object[] {
             "9600",
-            "14440",
+            "14400",
             "19200",
             "38400",
             "57600",

@@ -27,9 +27,9 @@ namespace BribeRex {
         private StringBuilder sb;
 
         private bool autoSave = false;
-        private string serialSettingFile = "settings\\SerialConfig.json";
-        // File.Exists in loadOutboundJSON does not map "\\" under Mono, so this path is built
-        // with the platform's separator.
+        // File.Exists in readSerialConfig and loadOutboundJSON does not map "\\" under Mono, so
+        // these paths are built with the platform's separator.
+        private string serialSettingFile = Path.Combine("settings", "SerialConfig.json");
         private string outboundSettingFile = Path.Combine("settings", "OutboundConfig.json");
         private List<OutboundSettings> jsonOutboundSettings;
 
@@ -348,8 +348,8 @@ namespace BribeRex {
 
         /// <summary>
         /// SerialPort raises this on a worker thread, not the UI thread, so every control update
-        /// below goes through Invoke. Data arrives in chunks, and a frame is only shown once it has
-        /// been put back together.
+        /// below goes through BeginInvoke. Data arrives in chunks, and a frame is only shown once it
+        /// has been put back together.
         /// </summary>
         private void mySerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e) {
 
@@ -383,19 +383,25 @@ namespace BribeRex {
             // データ取得が終了した際，その運用を実行する
             if (receptionBufferSpace.Contains("[") && receptionBufferSpace.Contains("]") && dataValidatorEnable && !receptionBufferSpace.Contains("][")) {
                 sb.Append(receptionBufferSpace);
+                // The shown frame leaves the buffer, so that a later chunk without "[" does not
+                // show it again.
+                string frame = receptionBufferSpace;
+                receptionBufferSpace = "";
 
-                this.Invoke(
+                // BeginInvoke does not wait for the UI thread, which may be closing the port and
+                // so waiting for this handler to return.
+                this.BeginInvoke(
                 new MethodInvoker(() => {
 
-                    azukiDownlink.Text += receptionBufferSpace + CRLF;
+                    azukiDownlink.Text += frame + CRLF;
                     // This running copy is what SaveLogForGNSSVis writes to the temp file.
-                    receptionLogSpace += receptionBufferSpace + CRLF;
+                    receptionLogSpace += frame + CRLF;
 
                     //分割処理
-                    DataSplitter.data(receptionBufferSpace, 0);
+                    DataSplitter.data(frame, 0);
 
                     //data contents
-                    StringReader sr = new StringReader(receptionBufferSpace);
+                    StringReader sr = new StringReader(frame);
                     string lineStr = "";
                     while (true) {
                         lineStr = sr.ReadLine();
@@ -537,6 +543,10 @@ namespace BribeRex {
         }
 
         private void readSerialConfig() {
+            // On a first run there is no file yet, and the defaults set in Form1_Load are used.
+            if (!File.Exists(serialSettingFile)) {
+                return;
+            }
             string fileText = File.ReadAllText(serialSettingFile);
             SerialSettings jsonSerial = JsonConvert.DeserializeObject<SerialSettings>(fileText);
 
@@ -612,7 +622,7 @@ namespace BribeRex {
             }
             jsonOutboundSettings.ForEach(jsonOBS => {
                 // A program is launched only when its file exists and both the connection type and
-                // timing match exactly. This runs on the UI thread via Invoke.
+                // timing match exactly. This runs on the UI thread via BeginInvoke.
                 if (File.Exists(jsonOBS.processName) && jsonOBS.connectionType == "Argument" && jsonOBS.invokeTiming == "EveryReception") {
                     System.Diagnostics.Process.Start(jsonOBS.processName, QuoteProcessArgument(outboundArg));
                     WriteSystemLog("Execute External Process (Every Reception): " + jsonOBS.processName + " with argument" + outboundArg);

@@ -10,7 +10,8 @@ namespace BribeRex {
         public string dialogPortName;
         public string dialogBaudrate;
 
-        private string serialSettingFile = "settings\\SerialConfig.json";
+        // Built with the platform's separator, as File.Exists does not map "\\" under Mono.
+        private string serialSettingFile = Path.Combine("settings", "SerialConfig.json");
 
         public SerialConfig() {
             InitializeComponent();
@@ -21,7 +22,11 @@ namespace BribeRex {
             baudrateTextBox.Text = dialogBaudrate;
 
             // JSonから現在の設定を読出し
-            SerialSettings jsonSerial = JsonConvert.DeserializeObject<SerialSettings>(File.ReadAllText(serialSettingFile));
+            // On a first run there is no file yet: the dialog shows what Form1_Load gave the port.
+            SerialSettings jsonSerial = new SerialSettings { data = 8, parityBit = "None", stopBit = "1bit", dataFlowControl = "None" };
+            if (File.Exists(serialSettingFile)) {
+                jsonSerial = JsonConvert.DeserializeObject<SerialSettings>(File.ReadAllText(serialSettingFile));
+            }
             dataBitsComboBox.SelectedItem = jsonSerial.data.ToString();
             parityComboBox.SelectedItem = jsonSerial.parityBit;
             stopBitComboBox.SelectedItem = jsonSerial.stopBit;

@@ -20,6 +20,22 @@ namespace Lepus.Tests {
             Assert.Equal("ON", Ui.Field<ToolStripStatusLabel>(form, "autoSaveStatusLabel").Text);
             Assert.True(Ui.Field<ToolStripMenuItem>(form, "addCRLFToolStripMenuItem").Checked);
             Ui.Stop(form);
+
+            // On a first run there is no serial settings file yet.
+            string settingFile = "settings/SerialConfig.json";
+            string original = File.ReadAllText(settingFile);
+            File.Delete(settingFile);
+            try {
+                form = Ui.Start();
+                Assert.NotNull(Ui.Field<AzukiControl>(form, "azukiDownlink").Highlighter);
+                Ui.Connect(form);
+                Ui.Click(form, "serialDisconncectToolStripMenuItem");
+                Ui.Answering(dialog => Ui.Field<Button>(dialog, "okButton").PerformClick(), () => Ui.Click(form, "serialAdvancedSettingsButton"));
+                Assert.Contains("\"data\": 8", File.ReadAllText(settingFile));
+                Ui.Stop(form);
+            } finally {
+                File.WriteAllText(settingFile, original);
+            }
         }
 
         [Fact]

@@ -73,6 +73,7 @@ namespace Lepus.Tests {
             Ui.Receive(form, "[7.0|");
             Assert.DoesNotContain("[7.0|", Ui.Field<AzukiControl>(form, "azukiDownlink").Text);
             Ui.Receive(form, "8.5]\r\n");
+            Ui.Receive(form, "OK\r\n");
 
             string shownText = Ui.Field<AzukiControl>(form, "azukiDownlink").Text.Replace("\r\n", "\n");
             Assert.Equal("[12.5|33.1]\n\n[7.0|8.5]\n\n", shownText);

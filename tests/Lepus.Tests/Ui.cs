@@ -117,8 +117,10 @@ namespace Lepus.Tests {
             Pump(() => port.BytesToRead >= text.Length);
             MethodInfo raise = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
             Task task = Task.Run(() => raise.Invoke(port, new object[] { null }));
-            Pump(() => task.IsCompleted);
-            task.Wait();
+            // The UI thread does not pump meanwhile, as when it is closing the port: a handler
+            // that waits for it would hang the program.
+            Assert(task.Wait(5000), "the receive handler waited for the UI thread");
+            Application.DoEvents();
         }
 
         static void Assert(bool ok, string message) {
