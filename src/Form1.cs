@@ -356,8 +356,7 @@ namespace BribeRex {
             //Getting byte array
             byte[] array = new byte[mySerialPort.BytesToRead];
             mySerialPort.Read(array, 0, array.GetLength(0));
-            string enc = "SHIFT-JIS";
-            string bufferString = Encoding.GetEncoding(enc).GetString(array);
+            string bufferString = Encoding.GetEncoding("SHIFT-JIS").GetString(array);
 
             // This counts chunks, not frames, so a frame split across several reads raises it
             // several times.
