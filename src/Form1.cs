@@ -333,13 +333,12 @@ namespace BribeRex {
         }
 
         private void sendTextBox_KeyPress(object sender, KeyPressEventArgs e) {
-            // 13 is Enter and 27 is Esc. Marking the key handled keeps the character out of the
-            // text box.
-            if (e.KeyChar == (char)13) {
+            // Marking the key handled keeps the character out of the text box.
+            if (e.KeyChar == (char)Keys.Enter) {
                 e.Handled = true;
                 sendButton.PerformClick();
 
-            } else if (e.KeyChar == (char)27) {
+            } else if (e.KeyChar == (char)Keys.Escape) {
                 e.Handled = true;
                 sendTextBox.Clear();
 

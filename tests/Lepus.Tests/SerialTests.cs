@@ -136,7 +136,7 @@ namespace Lepus.Tests {
             }
 
             sendText.Text = "typo";
-            PressKey(sendText, (char)27);
+            PressKey(sendText, (char)Keys.Escape);
             Assert.Equal("", sendText.Text);
             Ui.Stop(form);
         }
